@@ -201,6 +201,18 @@ namespace AdvancedHMICS
 			dataSpeed_low = bslblSpeedSub.Text;
 		}
 
+		void bslblSpeed_TextChanged(object sender, EventArgs e)
+		{
+			// Stores the raw text without parsing.
+			dataSpeed_high = bslblSpeed.Text;
+		}
+
+		void bslbRT_TextChanged(object sender, EventArgs e)
+		{
+			// The board's result register: "0" idle, "1" OK, "2" NG, "3" testing.
+			qltyResult = bslbRT.Text;
+		}
+
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && (components != null))

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.IO.Ports;
 using System.Management;
@@ -416,6 +417,13 @@ namespace AdvancedHMICS
             }
 
         }
+        /// <summary>
+        /// Re-applies the spec file, so a change saved from the settings window takes effect.
+        /// </summary>
+        private void AutoResetSpec()
+        {
+            loadDefaultParameter();
+        }
         private void loadDailyParmeter()
         {
             string _path = "C:\\BraranexDAQ\\Core\\daily.txt";
@@ -533,6 +541,99 @@ namespace AdvancedHMICS
                     }
                 }
             }
+        }
+        /// <summary>
+        /// Runs once per result: appends one row to the data file (with a header line when the file
+        /// is new), counts the result in daily.txt and marks a PQM file as due.
+        /// </summary>
+        private void CreateAndUpdateDataFile()
+        {
+            DateTime _now = DateTime.Now;
+            dataSpeed = nowSpeed.ToString();
+            dataVotage = bslblVotage.Text;
+            dataCurrent = bslblCurrent.Text;
+            paraSN = txtSN.Text;
+            Date = _now.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+            Time = _now.ToString("HH:mm:ss", CultureInfo.InvariantCulture);
+            try
+            {
+                bool _newFile = !File.Exists(paraDataFilePath);
+                using (StreamWriter sw = File.AppendText(paraDataFilePath))
+                {
+                    if (_newFile)
+                    {
+                        sw.WriteLine("DATE,TIME,MODEL,LOT,SN,CHANNEL,SPEED,VOLTAGE,CURRENT,RESULT");
+                    }
+                    sw.WriteLine(string.Join(",", Date, Time, paraModel, paraLot, paraSN, paraChannel,
+                        dataSpeed, dataVotage, dataCurrent, paraResult));
+                }
+            }
+            catch
+            {
+
+            }
+            CounterItem++;
+            paraCounter = CounterItem.ToString();
+            dailyParametterProcess();
+            uDate = _now.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
+            uTime = _now.ToString("HHmmss", CultureInfo.InvariantCulture);
+            PQMName = paraModel + "_" + uDate + uTime + ".txt";
+        }
+        /// <summary>
+        /// Writes the PQM file that CreateAndUpdateDataFile marked as due, then clears the mark.
+        /// </summary>
+        private void CreatePQMFile()
+        {
+            if (PQMName == "")
+            {
+                return;
+            }
+            PQMPath = PQMFolderPath + "\\" + PQMName;
+            PQMName = "";
+            S_VALUE = dataSpeed;
+            V_VALUE = dataVotage;
+            C_VALUE = dataCurrent;
+            J_VALUE = qltyResult;
+            S_STATUS = PQMStatus(S_VALUE, paraMinSpeed, paraMaxSpeed);
+            V_STATUS = PQMStatus(V_VALUE, paraMinVotage, paraMaxVotage);
+            C_STATUS = PQMStatus(C_VALUE, paraMinCurrent, paraMaxCurrent);
+            J_STATUS = paraResult;
+            PQMSpeedData = SPEED + "," + S_VALUE + "," + S_STATUS;
+            PQMVotageData = VOL + "," + V_VALUE + "," + V_STATUS;
+            PQMCurrentData = CURRENT + "," + C_VALUE + "," + C_STATUS;
+            PQMJudgmentData = "JUDGMENT," + J_VALUE + "," + J_STATUS;
+            try
+            {
+                using (StreamWriter sw = File.CreateText(PQMPath))
+                {
+                    sw.WriteLine(inspect);
+                    sw.WriteLine(string.Join(",", Date, Time, paraSite, paraFactory, paraProduct, paraLine,
+                        paraProcess, paraTestSystem, paraModel, paraLot, paraSN, Initial));
+                    sw.WriteLine(PQMSpeedData);
+                    sw.WriteLine(PQMVotageData);
+                    sw.WriteLine(PQMCurrentData);
+                    sw.WriteLine(PQMJudgmentData);
+                }
+            }
+            catch
+            {
+
+            }
+        }
+        /// <summary>
+        /// "OK" when the value lies within the spec's min and max, else "NG".
+        /// </summary>
+        private string PQMStatus(string _value, string _min, string _max)
+        {
+            double v, min, max;
+            if (double.TryParse(_value, NumberStyles.Float, CultureInfo.InvariantCulture, out v)
+                && double.TryParse(_min, NumberStyles.Float, CultureInfo.InvariantCulture, out min)
+                && double.TryParse(_max, NumberStyles.Float, CultureInfo.InvariantCulture, out max)
+                && v >= min && v <= max)
+            {
+                return "OK";
+            }
+            return "NG";
         }
         private void resetParametter()
         {

@@ -134,30 +134,6 @@ namespace AdvancedHMICS
             // The HW ID is not read from hardware. It shows the value ControlID currently holds.
             txtHWId.Text = ControlID.NowID;
         }
-        private class HardDrive
-        {
-            private string model = null;
-            public string Model
-            {
-                get { return model; }
-                set { model = value; }
-            }
-
-            private string type = null;
-            public string Type
-            {
-                get { return type; }
-                set { type = value; }
-            }
-
-            private string serialNo = null;
-            public string SerialNo
-            {
-                get { return serialNo; }
-                set { serialNo = value; }
-            }
-        }
-
         /// <summary>
         /// Rewrites the registration file as four lines: CPU, disk model, disk serial, HW ID. Both
         /// branches end with a fresh file holding only these lines.
@@ -600,6 +576,30 @@ namespace AdvancedHMICS
         private void btnPQMSave_Click(object sender, EventArgs e)
         {
             SaveSPECFile();
+        }
+    }
+
+    internal class HardDrive
+    {
+        private string model = null;
+        public string Model
+        {
+            get { return model; }
+            set { model = value; }
+        }
+
+        private string type = null;
+        public string Type
+        {
+            get { return type; }
+            set { type = value; }
+        }
+
+        private string serialNo = null;
+        public string SerialNo
+        {
+            get { return serialNo; }
+            set { serialNo = value; }
         }
     }
 }

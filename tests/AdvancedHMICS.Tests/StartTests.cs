@@ -1,0 +1,54 @@
+using System;
+using System.IO;
+using AdvancedHMIDrivers;
+using Xunit;
+
+namespace AdvancedHMICS.Tests
+{
+    public class StartTests
+    {
+        private static string DailyFile(DateTime day, int counter)
+        {
+            return day.Year + "\n" + day.Month + "\n" + day.Day + "\n" + counter + "\n";
+        }
+
+        [Fact]
+        public void StartLoadsTheFilesAndKeepsTheCounterOnTheSameDay()
+        {
+            using (Station station = new Station(ports: false, form: false))
+            {
+                File.WriteAllText(Station.Daily, DailyFile(DateTime.Now, 7));
+                station.Form = new MainForm();
+                Assert.Equal("GP13F527M050", station.Text("lblModel"));
+                Assert.Equal("8X17AAV", station.Text("lblLot"));
+                Assert.Equal("59661.59", station.Text("lblMaxSpeed"));
+                Assert.Equal(@"C:\BraranexDAQ\PQM", station.Text("lblPQMFolder"));
+                Assert.Equal("COM5", station.Text("lblBCCOM"));
+                Assert.Equal("COM4", Station.Get<ModbusRTUCom>(station.Form, "modbusRTUCom1").PortName);
+                Assert.Equal("7", station.Text("lblResultCounter"));
+                Assert.Equal(DailyFile(DateTime.Now, 7), File.ReadAllText(Station.Daily));
+            }
+        }
+
+        [Fact]
+        public void StartResetsTheCounterOnANewDay()
+        {
+            using (Station station = new Station(ports: false, form: false))
+            {
+                File.WriteAllText(Station.Daily, DailyFile(DateTime.Now.AddDays(-1), 7));
+                station.Form = new MainForm();
+                Assert.Equal("0", station.Text("lblResultCounter"));
+                Assert.Equal(DailyFile(DateTime.Now, 0), File.ReadAllText(Station.Daily));
+            }
+        }
+
+        [Fact]
+        public void StartWithoutInitFileThrows()
+        {
+            using (new Station(ports: false, init: false, form: false))
+            {
+                Assert.Throws<FormatException>(() => new MainForm());
+            }
+        }
+    }
+}
