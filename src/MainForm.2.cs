@@ -46,8 +46,8 @@ namespace AdvancedHMICS
 		void lblIN7_ValueChanged(object sender, EventArgs e)
 		{
 
-			// Input changes are ignored unless HWIdRight is set.
-			if (HWIdRight)
+			// Input changes are ignored unless HWIDRight is set.
+			if (HWIDRight)
 			{
 				dataIn7 = lblIN7.Text;
 				nmlblIN7.Text = lblIN7.Text;

@@ -807,6 +807,7 @@ namespace AdvancedHMICS
                 }
 
                 lblMFStatus.Text += _sysStatus;
+                allowProgramStart = HWRight;
             }
         }
         private void changedID()
@@ -958,6 +959,7 @@ namespace AdvancedHMICS
             fisrtRunProject();
             checkSysHardware();
             changedID();
+            channelChoice();
             mergeSpeed();
             
             if (allowWrite)
@@ -1045,9 +1047,9 @@ namespace AdvancedHMICS
         }
         private void btnOUT0_Click(object sender, EventArgs e)
         {
-            // Manual outputs are guarded by HWIdRight. That field starts false and is never set in
-            // this class, so these buttons only act if it is set elsewhere.
-            if (HWIdRight)
+            // Manual outputs are guarded by HWIDRight, which checkSysHardware clears when the
+            // registered hardware ID does not match.
+            if (HWIDRight)
             {
                 logicOut0 = !logicOut0;
                 // Each click toggles the output and sends "1" or "0" to its register, 40002 to
@@ -1058,7 +1060,7 @@ namespace AdvancedHMICS
         }
         private void btnOUT1_Click(object sender, EventArgs e)
         {
-            if (HWIdRight)
+            if (HWIDRight)
             {
                 logicOut1 = !logicOut1;
                 if (logicOut1) { dataOut1 = "1"; } else { dataOut1 = "0"; };
@@ -1067,7 +1069,7 @@ namespace AdvancedHMICS
         }
         private void btnOUT2_Click(object sender, EventArgs e)
         {
-            if (HWIdRight)
+            if (HWIDRight)
             {
                 logicOut2 = !logicOut2;
                 if (logicOut2) { dataOut2 = "1"; } else { dataOut2 = "0"; };
@@ -1076,7 +1078,7 @@ namespace AdvancedHMICS
         }
         private void btnOUT3_Click(object sender, EventArgs e)
         {
-            if (HWIdRight)
+            if (HWIDRight)
             {
                 logicOut3 = !logicOut3;
                 if (logicOut3) { dataOut3 = "1"; } else { dataOut3 = "0"; };
@@ -1168,7 +1170,7 @@ namespace AdvancedHMICS
         /// </summary>
         private void basicLabel1_TextChanged(object sender, EventArgs e)
         {
-            if (HWIdRight)
+            if (HWIDRight)
             {
                 dataIn0 = lblIN0.Text;
                 nmlblIN0.Text = lblIN0.Text;
@@ -1225,7 +1227,7 @@ namespace AdvancedHMICS
         }
         private void basicLabel9_TextChanged(object sender, EventArgs e)
         {
-            if (HWIdRight)
+            if (HWIDRight)
             {
                 nmlblAdc0.Text = lblADC1.Text;
                 dataAdc1 = lblADC1.Text;
@@ -1234,7 +1236,7 @@ namespace AdvancedHMICS
         }
         private void lblADC2_TextChanged(object sender, EventArgs e)
         {
-            if (HWIdRight)
+            if (HWIDRight)
             {
                 nmlblAdc1.Text = lblADC2.Text;
                 dataAdc2 = lblADC2.Text;
