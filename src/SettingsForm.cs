@@ -387,8 +387,8 @@ namespace AdvancedHMICS
         }
 
         /// <summary>
-        /// Loads the communication file as five lines: app port, an ignored line, barcode port,
-        /// RS232 flag, barcode baud.
+        /// Loads the communication file as five lines, in the order MainForm.loadCom reads them:
+        /// app port, an ignored line, barcode port, barcode baud, RS232 flag.
         /// </summary>
         private void btnOpenComFile_Click(object sender, EventArgs e)
         {
@@ -411,8 +411,8 @@ namespace AdvancedHMICS
                         // is not used.
                         Ptype = sr.ReadLine();
                         txtBCCom.Text = sr.ReadLine();
-                        enaBC = sr.ReadLine();
                         txtBCBaud.Text = sr.ReadLine();
+                        enaBC = sr.ReadLine();
                         sr.Close();
                     }
                 }
@@ -447,6 +447,7 @@ namespace AdvancedHMICS
                     tw.WriteLine(txtAppCom.Text);
                     tw.WriteLine("9600");
                     tw.WriteLine(txtBCCom.Text);
+                    tw.WriteLine(txtBCBaud.Text);
                     if (chkUseRS232.Checked)
                     {
                         tw.WriteLine("1");
@@ -455,7 +456,6 @@ namespace AdvancedHMICS
                     {
                         tw.WriteLine("0");
                     }
-                    tw.WriteLine(txtBCBaud.Text);
                 }
             }
             else
@@ -468,6 +468,7 @@ namespace AdvancedHMICS
                         tw.WriteLine(txtAppCom.Text);
                         tw.WriteLine("9600");
                         tw.WriteLine(txtBCCom.Text);
+                        tw.WriteLine(txtBCBaud.Text);
                         if (chkUseRS232.Checked)
                         {
                             tw.WriteLine("1");
@@ -476,7 +477,6 @@ namespace AdvancedHMICS
                         {
                             tw.WriteLine("0");
                         }
-                        tw.WriteLine(txtBCBaud.Text);
                     }
                 }
             }
@@ -496,6 +496,7 @@ namespace AdvancedHMICS
                 tw.WriteLine(txtAppCom.Text);
                 tw.WriteLine("9600");
                 tw.WriteLine(txtBCCom.Text);
+                tw.WriteLine(txtBCBaud.Text);
                 if (chkUseRS232.Checked)
                 {
                     tw.WriteLine("1");
@@ -504,7 +505,6 @@ namespace AdvancedHMICS
                 {
                     tw.WriteLine("0");
                 }
-                tw.WriteLine(txtBCBaud.Text);
             }
 
         }
