@@ -1176,7 +1176,13 @@ namespace AdvancedHMICS
                 nmlblIN0.Text = lblIN0.Text;
                 maxSpeed = 0;
                 // Sets the write-once guard back, so the next result produces a new data file
-                // entry.
+                // entry. A result that is already written is dropped first, so that its pending
+                // write and its still-shown value do not make a second entry.
+                if (fileWriteCounter > 0)
+                {
+                    allowWrite = false;
+                    qltyResult = "0";
+                }
                 fileWriteCounter = 0;
                 if (dataIn0 == "0")
                 {

@@ -131,6 +131,9 @@ namespace AdvancedHMICS.Tests
 
                 station.Board[40006] = 0;
                 Assert.True(Station.Pump(() => station.Board[40021] == 0 && station.Text("lblResult1") == "--"));
+                Station.Pump(1500);
+                Assert.Equal("1", station.Text("lblResultCounter"));
+                Assert.Equal(2, File.ReadAllLines(DataFile).Length);
                 station.Board[40016] = 18000;
                 station.Board[40017] = 1300;
                 station.Board[40018] = 50;
