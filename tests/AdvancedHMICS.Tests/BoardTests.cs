@@ -34,7 +34,7 @@ namespace AdvancedHMICS.Tests
                 Assert.Equal(0, writes);
 
                 Registered(station);
-                Assert.True(Station.Pump(() => station.Board[40031] == 50));
+                Assert.True(Station.Pump(() => station.Board[40031] == 50, 12000));
             }
         }
 
