@@ -38,16 +38,24 @@ namespace AdvancedHMICS.Tests
             }
             File.Copy(Path.Combine(config, "default.txt"), Spec);
             ControlID.NowID = ControlID.OldID = ControlID.TextData = null;
-            if (ports)
+            try
             {
-                links[0] = Link("COM4", "board");
-                links[1] = Link("COM5", "scanner");
-                Board = new Board("board");
+                if (ports)
+                {
+                    links[0] = Link("COM4", "board");
+                    links[1] = Link("COM5", "scanner");
+                    Board = new Board("board");
+                }
+                if (form)
+                {
+                    Form = new MainForm();
+                    Form.Show();
+                }
             }
-            if (form)
+            catch
             {
-                Form = new MainForm();
-                Form.Show();
+                Dispose();
+                throw;
             }
         }
 
