@@ -207,6 +207,13 @@ namespace AdvancedHMICS
 			dataSpeed_high = bslblSpeed.Text;
 		}
 
+		void bslblID_TextChanged(object sender, EventArgs e)
+		{
+			// The board's ID register; checkSysHardware compares it with the registered HW ID again.
+			currentHWId = bslblID.Text;
+			HWIDRight = true;
+		}
+
 		void bslbRT_TextChanged(object sender, EventArgs e)
 		{
 			// The board's result register: "0" idle, "1" OK, "2" NG, "3" testing.

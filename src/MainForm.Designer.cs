@@ -525,6 +525,7 @@ namespace AdvancedHMICS
             this.bslblID.Name = "bslblID";
             this.bslblID.PLCAddressValue = "40020";
             this.bslblID.Size = new System.Drawing.Size(150, 20);
+            this.bslblID.TextChanged += new System.EventHandler(this.bslblID_TextChanged);
             // 
             // btnOUT0
             // 

@@ -738,7 +738,8 @@ namespace AdvancedHMICS
         }
         /// <summary>
         /// Runs every 5th tick. HWRight and HWIDRight are only ever set back to true outside this
-        /// method, so once a mismatch is seen it stays until changedID resets it.
+        /// method: HWRight by changedID after a registration SAVE, HWIDRight whenever bslblID shows
+        /// a new board ID.
         /// </summary>
         private void checkSysHardware()
         {
@@ -761,8 +762,7 @@ namespace AdvancedHMICS
                 {
                     HWRight = false;
                 }
-                // currentHWId is never assigned in this class, so it matches only when
-                // registerHWId is empty.
+                // currentHWId is the board's ID register 40020, as bslblID shows it.
                 if (currentHWId != registerHWId)
                 {
                     HWIDRight = false;

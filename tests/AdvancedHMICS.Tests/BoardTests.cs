@@ -15,10 +15,11 @@ namespace AdvancedHMICS.Tests
     {
         private const string DataFile = @"C:\BraranexDAQ\Data\GP13F527M050_8X17AAV.csv";
 
+        // Inputs are handled once the board shows the registered HW ID, which changedID writes to it.
         private static void Registered(Station station)
         {
-            Station.Register("");
-            Assert.True(Station.Pump(() => station.Text("lblMFStatus").EndsWith("OK")));
+            Station.Register("12");
+            Assert.True(Station.Pump(() => station.Text("lblMFStatus").EndsWith("OK") && station.Text("bslblID") == "12"));
         }
 
         [Fact]
@@ -28,7 +29,7 @@ namespace AdvancedHMICS.Tests
             {
                 int writes = 0;
                 station.Board.Written += (register, value) => Interlocked.Increment(ref writes);
-                Assert.True(Station.Pump(() => station.Text("lblMFStatus").Contains("PC App Wrong Register!!!") && station.Text("nmlblIN0") == "0"));
+                Assert.True(Station.Pump(() => station.Text("lblMFStatus").Contains("PC App Wrong Register!!!") && station.Text("lblIN0") == "0"));
                 Station.Click(station.Form, "btnOUT0_Click");
                 Station.Pump(6000);
                 Assert.Equal(0, writes);
@@ -43,6 +44,7 @@ namespace AdvancedHMICS.Tests
         {
             using (Station station = new Station())
             {
+                Registered(station);
                 station.Board[40014] = 77;
                 station.Board[40015] = 88;
                 station.Board[40016] = 18000;
@@ -83,6 +85,7 @@ namespace AdvancedHMICS.Tests
         {
             using (Station station = new Station())
             {
+                Registered(station);
                 CheckBox one = Station.Get<CheckBox>(station.Form, "chkChn1");
                 CheckBox two = Station.Get<CheckBox>(station.Form, "chkChn2");
                 station.Board[40013] = 2;
@@ -165,13 +168,21 @@ namespace AdvancedHMICS.Tests
         }
 
         [Fact]
-        public void RegistrationSaveWritesTheHardwareId()
+        public void InputsAreHandledWhileTheBoardShowsTheRegisteredHardwareId()
         {
             using (Station station = new Station())
             {
-                Station.Register("12");
-                Assert.True(Station.Pump(() => station.Board[40020] == 12));
-                Assert.True(Station.Pump(() => station.Text("bslblID") == "12"));
+                Registered(station);
+                Assert.Equal(12, station.Board[40020]);
+                station.Board[40006] = 1;
+                Assert.True(Station.Pump(() => station.Text("nmlblIN0") == "1"));
+
+                station.Board[40020] = 5;
+                Assert.True(Station.Pump(() => !Station.Get<bool>(station.Form, "HWIDRight")));
+                station.Board[40006] = 0;
+                Assert.True(Station.Pump(() => station.Text("lblIN0") == "0"));
+                Station.Pump(1000);
+                Assert.Equal("1", station.Text("nmlblIN0"));
             }
         }
 
