@@ -22,6 +22,18 @@ namespace AdvancedHMICS.Tests
             Assert.True(Station.Pump(() => station.Text("lblMFStatus").EndsWith("OK") && station.Text("bslblID") == "12"));
         }
 
+        // A registered station with a motor at 180 (x 0.01 A), 12.4 V and speed 50123, IN0 on.
+        private static void Running(Station station)
+        {
+            Registered(station);
+            station.Board[40016] = 18000;
+            station.Board[40017] = 1240;
+            station.Board[40018] = 50;
+            station.Board[40019] = 123;
+            station.Board[40006] = 1;
+            Assert.True(Station.Pump(() => Station.Get<int>(station.Form, "nowSpeed") == 50123 && station.Text("nmlblIN0") == "1"));
+        }
+
         [Fact]
         public void OnlyARegisteredPcWritesToTheBoard()
         {
@@ -44,15 +56,9 @@ namespace AdvancedHMICS.Tests
         {
             using (Station station = new Station())
             {
-                Registered(station);
                 station.Board[40014] = 77;
                 station.Board[40015] = 88;
-                station.Board[40016] = 18000;
-                station.Board[40017] = 1240;
-                station.Board[40018] = 50;
-                station.Board[40019] = 123;
-                station.Board[40006] = 1;
-                Assert.True(Station.Pump(() => Station.Get<int>(station.Form, "nowSpeed") == 50123));
+                Running(station);
                 Assert.Equal("180", station.Text("bslblCurrent"));
                 Assert.Equal("12.4", station.Text("bslblVotage"));
                 Assert.Equal("77", station.Text("nmlblAdc0"));
@@ -107,13 +113,7 @@ namespace AdvancedHMICS.Tests
         {
             using (Station station = new Station())
             {
-                Registered(station);
-                station.Board[40016] = 18000;
-                station.Board[40017] = 1240;
-                station.Board[40018] = 50;
-                station.Board[40019] = 123;
-                station.Board[40006] = 1;
-                Assert.True(Station.Pump(() => Station.Get<int>(station.Form, "nowSpeed") == 50123 && station.Text("nmlblIN0") == "1"));
+                Running(station);
                 Assert.False(File.Exists(DataFile));
 
                 station.Board[40021] = 3;
