@@ -169,8 +169,8 @@ namespace AdvancedHMICS
 
         #region Parameter
         //COM settting
-        string paraCOM = "";
-        string paraBaud = "";
+        string paraCOM = "COM4";
+        string paraBaud = "9600";
         //Recipe setting
         string paraModel = "";
         string paraSpec = "";
@@ -308,8 +308,7 @@ namespace AdvancedHMICS
             loadDefaultParameter();
             loadDailyParmeter();
             dailyParametterProcess();
-            // If init.txt was missing or short, paraBaud stays empty or null and int.Parse throws,
-            // so the form cannot open.
+            // If init.txt was missing or short, the ports keep their declared defaults.
             modbusRTUCom1.BaudRate = int.Parse(paraBaud);
             modbusRTUCom1.PortName = paraCOM;
             serialPort1.PortName = paraCOM;
@@ -335,11 +334,12 @@ namespace AdvancedHMICS
                 {
 
                     // init.txt is read by line position: main COM, main baud, barcode COM, barcode
-                    // baud, barcode-enabled flag. A short file gives null for the missing entries.
-                    paraCOM = sr.ReadLine();
-                    paraBaud = sr.ReadLine();
-                    paraBCCOM= sr.ReadLine();
-                    paraBCBaud = sr.ReadLine();
+                    // baud, barcode-enabled flag. A short file keeps the defaults for the missing
+                    // ports and bauds, and gives null for a missing flag.
+                    paraCOM = sr.ReadLine() ?? paraCOM;
+                    paraBaud = sr.ReadLine() ?? paraBaud;
+                    paraBCCOM= sr.ReadLine() ?? paraBCCOM;
+                    paraBCBaud = sr.ReadLine() ?? paraBCBaud;
                     paraBCUsed = sr.ReadLine();
                     sr.Close();
                 }

@@ -42,12 +42,20 @@ namespace AdvancedHMICS.Tests
             }
         }
 
-        [Fact]
-        public void StartWithoutInitFileThrows()
+        [Theory]
+        [InlineData(null, "COM4")]
+        [InlineData("COM7\n", "COM7")]
+        public void StartWithoutOrWithAShortInitFileKeepsTheDefaultPorts(string init, string port)
         {
-            using (new Station(ports: false, init: false, form: false))
+            using (Station station = new Station(ports: false, init: false, form: false))
             {
-                Assert.Throws<FormatException>(() => new MainForm());
+                if (init != null)
+                {
+                    File.WriteAllText(Station.Init, init);
+                }
+                station.Form = new MainForm();
+                ModbusRTUCom board = Station.Get<ModbusRTUCom>(station.Form, "modbusRTUCom1");
+                Assert.Equal(new object[] { port, 9600, "COM11" }, new object[] { board.PortName, board.BaudRate, station.Text("lblBCCOM") });
             }
         }
     }
