@@ -204,11 +204,11 @@ namespace AdvancedHMICS
                 string FileName = saveFileDialog1.FileName;
                 txtSettingName.Text = FileName;
 
-                // Create a file to write to.
-                File.Delete(FileName);
+                // Create a file to write to. An old file of that name is replaced only once the new
+                // one is fully written.
                 try
                 {
-                    using (StreamWriter sw = File.AppendText(FileName))
+                    using (StreamWriter sw = File.CreateText(FileName + ".new"))
                     {
                         sw.WriteLine(txtParameterModel.Text);
                         sw.WriteLine(txtParameterSpecFile.Text);
@@ -233,10 +233,12 @@ namespace AdvancedHMICS
 
                         sw.Close();
                     }
+                    File.Delete(FileName);
+                    File.Move(FileName + ".new", FileName);
                 }
-                catch 
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show(ex.Message);
                 }
 
             }
@@ -245,8 +247,8 @@ namespace AdvancedHMICS
 
         /// <summary>
         /// Writes the fields to the path shown in txtSettingName, in the same 20-line order the
-        /// loader reads. An empty or invalid name makes AppendText throw, which the catch swallows,
-        /// so nothing is saved.
+        /// loader reads. An empty or invalid name makes AppendText throw: nothing is saved and the
+        /// error is shown.
         /// </summary>
         private void SaveSPECFile()
         {
@@ -282,21 +284,20 @@ namespace AdvancedHMICS
                         sw.Close();
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show(ex.Message);
                 }
             }
             else
             {
-                // After the delete, the rewrite starts from an empty file. If writing then fails,
-                // the old file is already gone.
+                // The rewrite goes to a new file that replaces the old one only once it is fully
+                // written, so a failed write keeps the old file.
                 if (File.Exists(FileName))
                 {
-                    File.Delete(FileName);
                     try
                     {
-                        using (StreamWriter sw = File.AppendText(FileName))
+                        using (StreamWriter sw = File.CreateText(FileName + ".new"))
                         {
                             sw.WriteLine(txtParameterModel.Text);
                             sw.WriteLine(txtParameterSpecFile.Text);
@@ -320,10 +321,12 @@ namespace AdvancedHMICS
                             sw.WriteLine(txtPQMPath.Text);
                             sw.Close();
                         }
+                        File.Delete(FileName);
+                        File.Move(FileName + ".new", FileName);
                     }
-                    catch
+                    catch (Exception ex)
                     {
-
+                        MessageBox.Show(ex.Message);
                     }
                 }
             }

@@ -61,11 +61,12 @@ namespace AdvancedHMICS.Tests
                 string[] before = Directory.GetFiles(".");
                 Station.Click(settings, "button2_Click");
                 Type(settings, "txtParameterLot", "LOT2");
-                Station.Click(settings, "button1_Click");
+                Assert.NotNull(Station.Message(() => Station.Click(settings, "button1_Click")));
                 Assert.Equal(before, Directory.GetFiles("."));
 
                 Type(settings, "txtSettingName", Station.Spec);
                 Station.Click(settings, "button1_Click");
+                Assert.Equal(before, Directory.GetFiles("."));
                 Assert.Equal(20, File.ReadAllLines(Station.Spec).Length);
                 Station.Call(station.Form, "AutoResetSpec");
                 Assert.Equal("LOT2", station.Text("lblLot"));

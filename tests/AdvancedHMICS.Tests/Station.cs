@@ -107,6 +107,30 @@ namespace AdvancedHMICS.Tests
             }
         }
 
+        /// <summary>Runs the action and returns the text of the message box that it shows (closed at once), or null.</summary>
+        public static string Message(Action action)
+        {
+            string shown = null;
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms)
+                    {
+                        if (box.GetType().Name == "MessageBoxForm")
+                        {
+                            shown = Get<string>(box, "msgbox_text");
+                            box.Close();
+                            return;
+                        }
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
         /// <summary>Clicks a button's handler as a user's click would run it.</summary>
         public static void Click(object form, string handler)
         {
