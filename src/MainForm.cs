@@ -468,15 +468,15 @@ namespace AdvancedHMICS
         private void dailyParametterProcess()
         {
             dateTime = "";
-            // Day, month and year are joined with no separators or padding, so two different dates
-            // can give the same string. For example, 1/11/2024 and 11/1/2024 both give "1112024".
-            dateTime = dateTime + _day + _month + _year;
+            // Day, month and year are joined with separators, so two different dates never give
+            // the same string.
+            dateTime = dateTime + _day + "/" + _month + "/" + _year;
             string Ndate = "";
             _day = DateTime.Now.Day.ToString();
             _month = DateTime.Now.Month.ToString();
             _year = DateTime.Now.Year.ToString();
             Ndate = "";
-            Ndate = Ndate + _day + _month + _year;
+            Ndate = Ndate + _day + "/" + _month + "/" + _year;
             if (Ndate == dateTime)
             {
                 string _path = "C:\\BraranexDAQ\\Core\\daily.txt";
@@ -696,10 +696,10 @@ namespace AdvancedHMICS
                 foreach (ManagementObject wmi_HD in searcher.Get())
                 {
                     HardDrive hd = new HardDrive();
-                    // If a drive reports a null Model or SerialNumber, ToString throws. With
-                    // several drives, only the last one enumerated is kept for comparison.
-                    hd.Model = wmi_HD["Model"].ToString();
-                    hd.SerialNo = wmi_HD["SerialNumber"].ToString();
+                    // A null Model or SerialNumber is taken as empty. With several drives, only
+                    // the last one enumerated is kept for comparison.
+                    hd.Model = Convert.ToString(wmi_HD["Model"]);
+                    hd.SerialNo = Convert.ToString(wmi_HD["SerialNumber"]);
                     hardDriveDetails.Add(hd);
                     currentDiskModel = hd.Model;
                     currentDiskNo = hd.SerialNo;
@@ -712,7 +712,7 @@ namespace AdvancedHMICS
                 {
                     // On a machine with more than one processor entry, the last ProcessorId is the
                     // one kept.
-                    strCpuID = mo["ProcessorId"].ToString();
+                    strCpuID = Convert.ToString(mo["ProcessorId"]);
                 }
                 currentCpu = strCpuID;
 

@@ -114,8 +114,8 @@ namespace AdvancedHMICS
             foreach (ManagementObject dr in r.Get())
             {
                 HardDrive hd = new HardDrive();
-                hd.Model = dr["Model"].ToString();
-                hd.SerialNo = dr["SerialNumber"].ToString();
+                hd.Model = Convert.ToString(dr["Model"]);
+                hd.SerialNo = Convert.ToString(dr["SerialNumber"]);
                 // hardDriveDetails is never cleared, so repeated clicks keep adding entries.
                 hardDriveDetails.Add(hd);
                 txtDiskModel.Text = hd.Model;
@@ -128,7 +128,7 @@ namespace AdvancedHMICS
 
             foreach (ManagementObject obj in coll)
             {
-                SecondID = obj["ProcessorId"].ToString();
+                SecondID = Convert.ToString(obj["ProcessorId"]);
             }
             txtCpu.Text = SecondID;
             // The HW ID is not read from hardware. It shows the value ControlID currently holds.
