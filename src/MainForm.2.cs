@@ -131,7 +131,7 @@ namespace AdvancedHMICS
 						sw.Close();
 					}
 				}
-				catch { }
+				catch (Exception ex) { MessageBox.Show(ex.Message); }
 			}
 			else if (File.Exists(path))
 			{
@@ -154,7 +154,7 @@ namespace AdvancedHMICS
 
 					}
 				}
-				catch { }
+				catch (Exception ex) { MessageBox.Show(ex.Message); }
 
 			}
 		}
