@@ -432,12 +432,12 @@ namespace AdvancedHMICS
 
                 using (StreamReader sr = new StreamReader(_path))
                 {
-                    // daily.txt stores year, month, day, then the counter. A missing or
-                    // non-numeric counter line makes int.Parse throw.
+                    // daily.txt stores year, month, day, then the counter. A missing counter line
+                    // counts as 0; a non-numeric one makes int.Parse throw.
                     _year = sr.ReadLine();
                     _month = sr.ReadLine();
                     _day = sr.ReadLine();
-                    paraCounter = sr.ReadLine();
+                    paraCounter = sr.ReadLine() ?? "0";
 
                     lblResultCounter.Text = paraCounter;
                     CounterItem = int.Parse(paraCounter);

@@ -30,12 +30,14 @@ namespace AdvancedHMICS.Tests
             }
         }
 
-        [Fact]
-        public void StartResetsTheCounterOnANewDay()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void StartResetsTheCounterOnANewDayOrAnEmptyDailyFile(bool empty)
         {
             using (Station station = new Station(ports: false, form: false))
             {
-                File.WriteAllText(Station.Daily, DailyFile(DateTime.Now.AddDays(-1), 7));
+                File.WriteAllText(Station.Daily, empty ? "" : DailyFile(DateTime.Now.AddDays(-1), 7));
                 station.Form = new MainForm();
                 Assert.Equal("0", station.Text("lblResultCounter"));
                 Assert.Equal(DailyFile(DateTime.Now, 0), File.ReadAllText(Station.Daily));
