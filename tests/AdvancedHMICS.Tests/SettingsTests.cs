@@ -25,7 +25,7 @@ namespace AdvancedHMICS.Tests
             using (Station station = new Station(ports: false, form: false))
             {
                 DateTime today = DateTime.Now;
-                File.WriteAllText(Station.Daily, today.Year + "\n" + today.Month + "\n" + today.Day + "\n7\n");
+                File.WriteAllText(Station.Daily, Station.DailyFile(today, 7));
                 station.Form = new MainForm();
                 Station.Click(station.Form, "btnResetCounter_Click");
                 Assert.Equal("0", station.Text("lblResultCounter"));

@@ -7,17 +7,12 @@ namespace AdvancedHMICS.Tests
 {
     public class StartTests
     {
-        private static string DailyFile(DateTime day, int counter)
-        {
-            return day.Year + "\n" + day.Month + "\n" + day.Day + "\n" + counter + "\n";
-        }
-
         [Fact]
         public void StartLoadsTheFilesAndKeepsTheCounterOnTheSameDay()
         {
             using (Station station = new Station(ports: false, form: false))
             {
-                File.WriteAllText(Station.Daily, DailyFile(DateTime.Now, 7));
+                File.WriteAllText(Station.Daily, Station.DailyFile(DateTime.Now, 7));
                 station.Form = new MainForm();
                 Assert.Equal("GP13F527M050", station.Text("lblModel"));
                 Assert.Equal("8X17AAV", station.Text("lblLot"));
@@ -26,7 +21,7 @@ namespace AdvancedHMICS.Tests
                 Assert.Equal("COM5", station.Text("lblBCCOM"));
                 Assert.Equal("COM4", Station.Get<ModbusRTUCom>(station.Form, "modbusRTUCom1").PortName);
                 Assert.Equal("7", station.Text("lblResultCounter"));
-                Assert.Equal(DailyFile(DateTime.Now, 7), File.ReadAllText(Station.Daily));
+                Assert.Equal(Station.DailyFile(DateTime.Now, 7), File.ReadAllText(Station.Daily));
             }
         }
 
@@ -37,10 +32,10 @@ namespace AdvancedHMICS.Tests
         {
             using (Station station = new Station(ports: false, form: false))
             {
-                File.WriteAllText(Station.Daily, empty ? "" : DailyFile(DateTime.Now.AddDays(-1), 7));
+                File.WriteAllText(Station.Daily, empty ? "" : Station.DailyFile(DateTime.Now.AddDays(-1), 7));
                 station.Form = new MainForm();
                 Assert.Equal("0", station.Text("lblResultCounter"));
-                Assert.Equal(DailyFile(DateTime.Now, 0), File.ReadAllText(Station.Daily));
+                Assert.Equal(Station.DailyFile(DateTime.Now, 0), File.ReadAllText(Station.Daily));
             }
         }
 

@@ -69,6 +69,12 @@ namespace AdvancedHMICS.Tests
             return socat;
         }
 
+        /// <summary>The content of daily.txt for that day and counter, as the program writes it.</summary>
+        public static string DailyFile(DateTime day, int counter)
+        {
+            return day.Year + "\n" + day.Month + "\n" + day.Day + "\n" + counter + "\n";
+        }
+
         /// <summary>Runs the UI's message loop until the condition holds; false after the timeout.</summary>
         public static bool Pump(Func<bool> until, int milliseconds = 8000)
         {
