@@ -428,7 +428,7 @@ namespace AdvancedHMICS
             this.lblIN0.Name = "lblIN0";
             this.lblIN0.PLCAddressValue = "40006";
             this.lblIN0.Size = new System.Drawing.Size(150, 20);
-            this.lblIN0.TextChanged += new System.EventHandler(this.basicLabel1_TextChanged);
+            this.lblIN0.TextChanged += new System.EventHandler(this.lblIN0_TextChanged);
             // 
             // nmlblIN0
             // 
@@ -472,7 +472,7 @@ namespace AdvancedHMICS
             this.lblADC1.Name = "lblADC1";
             this.lblADC1.PLCAddressValue = "40014";
             this.lblADC1.Size = new System.Drawing.Size(150, 20);
-            this.lblADC1.TextChanged += new System.EventHandler(this.basicLabel9_TextChanged);
+            this.lblADC1.TextChanged += new System.EventHandler(this.lblADC1_TextChanged);
             // 
             // nmlblAdc0
             // 

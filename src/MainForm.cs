@@ -966,7 +966,7 @@ namespace AdvancedHMICS
             {
                 timerWriteFile++;
                 // The data file is written about 11 ticks after a result. fileWriteCounter means
-                // each result is written only once, until basicLabel1_TextChanged sets it back to
+                // each result is written only once, until lblIN0_TextChanged sets it back to
                 // 0.
                 if(timerWriteFile > 10)
                 {
@@ -1168,7 +1168,7 @@ namespace AdvancedHMICS
         /// Input 0 at "0" locks the station to channel 1. When no test is running, it resets the
         /// cycle counters, clears the measurement registers, releases the hold and sets output 0.
         /// </summary>
-        private void basicLabel1_TextChanged(object sender, EventArgs e)
+        private void lblIN0_TextChanged(object sender, EventArgs e)
         {
             if (HWIDRight)
             {
@@ -1231,7 +1231,7 @@ namespace AdvancedHMICS
         {
 
         }
-        private void basicLabel9_TextChanged(object sender, EventArgs e)
+        private void lblADC1_TextChanged(object sender, EventArgs e)
         {
             if (HWIDRight)
             {

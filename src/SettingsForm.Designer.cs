@@ -132,7 +132,7 @@ namespace AdvancedHMICS
             this.btnControllerSave.TabIndex = 90;
             this.btnControllerSave.Text = "SAVE";
             this.btnControllerSave.UseVisualStyleBackColor = true;
-            this.btnControllerSave.Click += new System.EventHandler(this.button1_Click);
+            this.btnControllerSave.Click += new System.EventHandler(this.btnControllerSave_Click);
             // 
             // btnParameterReset
             // 
@@ -143,7 +143,7 @@ namespace AdvancedHMICS
             this.btnParameterReset.TabIndex = 91;
             this.btnParameterReset.Text = "RESET";
             this.btnParameterReset.UseVisualStyleBackColor = true;
-            this.btnParameterReset.Click += new System.EventHandler(this.button2_Click);
+            this.btnParameterReset.Click += new System.EventHandler(this.btnParameterReset_Click);
             // 
             // groupBox1
             // 
@@ -872,7 +872,7 @@ namespace AdvancedHMICS
             this.btnPQMNew.TabIndex = 95;
             this.btnPQMNew.Text = "NEW";
             this.btnPQMNew.UseVisualStyleBackColor = true;
-            this.btnPQMNew.Click += new System.EventHandler(this.button1_Click_1);
+            this.btnPQMNew.Click += new System.EventHandler(this.btnPQMNew_Click);
             // 
             // label24
             // 
@@ -901,7 +901,7 @@ namespace AdvancedHMICS
             this.btnPQMOpen.TabIndex = 58;
             this.btnPQMOpen.Text = "OPEN";
             this.btnPQMOpen.UseVisualStyleBackColor = true;
-            this.btnPQMOpen.Click += new System.EventHandler(this.button2_Click_1);
+            this.btnPQMOpen.Click += new System.EventHandler(this.btnPQMOpen_Click);
             // 
             // btnPQMReset
             // 

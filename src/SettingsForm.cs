@@ -76,8 +76,8 @@ namespace AdvancedHMICS
                 strMonth = System.DateTime.Now.Month.ToString();
                 strYear = System.DateTime.Now.Year.ToString();
                 // Day and month are not zero-padded here. Day 5 and month 11 give "511" followed
-                // by the four-digit year, while button2_Click would give "0511". Files named by
-                // the two methods on the same day therefore differ.
+                // by the four-digit year, while btnParameterReset_Click would give "0511". Files
+                // named by the two methods on the same day therefore differ.
                 DataFileName = DataFileName + strDay + strMonth + strYear;
                 // Model and lot are read after the file has loaded, so they come from the new file
                 // unless it was missing. Empty fields still produce a name such as "__" plus the
@@ -332,7 +332,7 @@ namespace AdvancedHMICS
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnControllerSave_Click(object sender, EventArgs e)
         {
             SaveSPECFile();
         }
@@ -341,7 +341,7 @@ namespace AdvancedHMICS
         /// Fills every parameter with fixed defaults. The date is zero-padded as ddMMyyyy, for
         /// example day 5 and month 3 give "0503" plus the year.
         /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void btnParameterReset_Click(object sender, EventArgs e)
         {
             string _Filename = "";
             int _day = System.DateTime.Now.Day;
@@ -539,10 +539,10 @@ namespace AdvancedHMICS
         }
 
         /// <summary>
-        /// Bound to the PQM OPEN button, while button1_Click_1 is bound to PQM NEW. Both just pick
-        /// a folder, and a cancelled dialog leaves the path unchanged.
+        /// PQM OPEN and PQM NEW both just pick a folder, and a cancelled dialog leaves the path
+        /// unchanged.
         /// </summary>
-        private void button2_Click_1(object sender, EventArgs e)
+        private void btnPQMOpen_Click(object sender, EventArgs e)
         {
 
 
@@ -558,7 +558,7 @@ namespace AdvancedHMICS
             }
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void btnPQMNew_Click(object sender, EventArgs e)
         {
             FolderBrowserDialog folderDlg = new FolderBrowserDialog();
             folderDlg.ShowNewFolderButton = true;

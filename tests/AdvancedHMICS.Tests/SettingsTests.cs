@@ -59,13 +59,13 @@ namespace AdvancedHMICS.Tests
             using (SettingsForm settings = new SettingsForm())
             {
                 string[] before = Directory.GetFiles(".");
-                Station.Click(settings, "button2_Click");
+                Station.Click(settings, "btnParameterReset_Click");
                 Type(settings, "txtParameterLot", "LOT2");
-                Assert.NotNull(Station.Message(() => Station.Click(settings, "button1_Click")));
+                Assert.NotNull(Station.Message(() => Station.Click(settings, "btnControllerSave_Click")));
                 Assert.Equal(before, Directory.GetFiles("."));
 
                 Type(settings, "txtSettingName", Station.Spec);
-                Station.Click(settings, "button1_Click");
+                Station.Click(settings, "btnControllerSave_Click");
                 Assert.Equal(before, Directory.GetFiles("."));
                 Assert.Equal(20, File.ReadAllLines(Station.Spec).Length);
                 Station.Call(station.Form, "AutoResetSpec");
@@ -82,7 +82,7 @@ namespace AdvancedHMICS.Tests
             using (new Station(ports: false, form: false))
             using (SettingsForm settings = new SettingsForm())
             {
-                Station.Click(settings, "button2_Click");
+                Station.Click(settings, "btnParameterReset_Click");
                 Type(settings, "txtSettingName", Station.Spec);
                 Type(settings, "txtPQMPath", "elsewhere");
                 Station.Click(settings, "btnPQMReset_Click");
