@@ -467,16 +467,13 @@ namespace AdvancedHMICS
         /// </summary>
         private void dailyParametterProcess()
         {
-            dateTime = "";
             // Day, month and year are joined with separators, so two different dates never give
             // the same string.
-            dateTime = dateTime + _day + "/" + _month + "/" + _year;
-            string Ndate = "";
+            dateTime = _day + "/" + _month + "/" + _year;
             _day = DateTime.Now.Day.ToString();
             _month = DateTime.Now.Month.ToString();
             _year = DateTime.Now.Year.ToString();
-            Ndate = "";
-            Ndate = Ndate + _day + "/" + _month + "/" + _year;
+            string Ndate = _day + "/" + _month + "/" + _year;
             if (Ndate == dateTime)
             {
                 string _path = "C:\\BraranexDAQ\\Core\\daily.txt";

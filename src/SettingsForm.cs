@@ -66,7 +66,7 @@ namespace AdvancedHMICS
                         sr.Close();
                     }
                 }
-                string DataFileName = "";
+                string DataFileName;
                 string strDay;
                 string strMonth;
                 string strYear;
@@ -78,7 +78,7 @@ namespace AdvancedHMICS
                 // Day and month are not zero-padded here. Day 5 and month 11 give "511" followed
                 // by the four-digit year, while btnParameterReset_Click would give "0511". Files
                 // named by the two methods on the same day therefore differ.
-                DataFileName = DataFileName + strDay + strMonth + strYear;
+                DataFileName = strDay + strMonth + strYear;
                 // Model and lot are read after the file has loaded, so they come from the new file
                 // unless it was missing. Empty fields still produce a name such as "__" plus the
                 // date plus ".csv".
@@ -121,16 +121,15 @@ namespace AdvancedHMICS
                 txtDiskModel.Text = hd.Model;
                 txtDiskNo.Text = hd.SerialNo;
             }
-            string SecondID;
-            SecondID = "";
+            string strCpuID = "";
             ManagementObjectSearcher cp = new ManagementObjectSearcher("Select * FROM WIN32_Processor");
             ManagementObjectCollection coll = cp.Get();
 
             foreach (ManagementObject obj in coll)
             {
-                SecondID = Convert.ToString(obj["ProcessorId"]);
+                strCpuID = Convert.ToString(obj["ProcessorId"]);
             }
-            txtCpu.Text = SecondID;
+            txtCpu.Text = strCpuID;
             // The HW ID is not read from hardware. It shows the value ControlID currently holds.
             txtHWId.Text = ControlID.NowID;
         }
@@ -347,7 +346,6 @@ namespace AdvancedHMICS
             int _day = System.DateTime.Now.Day;
             int _month = System.DateTime.Now.Month;
             int _year = System.DateTime.Now.Year;
-            _Filename = "";
             if (_day < 10)
             {
                 _Filename += "0";
@@ -399,10 +397,8 @@ namespace AdvancedHMICS
             if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 string strFullName;
-                string Ptype;
                 string enaBC;
                 strFullName = dlg.FileName;
-                Ptype = "";
                 enaBC = "";
                 if (System.IO.File.Exists(strFullName))
                 {
@@ -412,7 +408,7 @@ namespace AdvancedHMICS
                         txtAppCom.Text = sr.ReadLine();
                         // The second line is read only to keep the later lines aligned. Its value
                         // is not used.
-                        Ptype = sr.ReadLine();
+                        sr.ReadLine();
                         txtBCCom.Text = sr.ReadLine();
                         txtBCBaud.Text = sr.ReadLine();
                         enaBC = sr.ReadLine();
@@ -552,7 +548,6 @@ namespace AdvancedHMICS
             DialogResult result = folderDlg.ShowDialog();
             if (result == DialogResult.OK)
             {
-                PQMFolderPath = "";
                 PQMFolderPath = folderDlg.SelectedPath;
                 txtPQMPath.Text = PQMFolderPath;
             }
@@ -566,7 +561,6 @@ namespace AdvancedHMICS
             DialogResult result = folderDlg.ShowDialog();
             if (result == DialogResult.OK)
             {
-                PQMFolderPath = "";
                 PQMFolderPath = folderDlg.SelectedPath;
                 txtPQMPath.Text = PQMFolderPath;
             }
