@@ -110,8 +110,8 @@ namespace AdvancedHMICS
         private void btnRegLoad_Click(object sender, EventArgs e)
         {
 
-            ManagementObjectSearcher r = new ManagementObjectSearcher("SELECT * FROM Win32_DiskDrive");
-            foreach (ManagementObject dr in r.Get())
+            ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT * FROM Win32_DiskDrive");
+            foreach (ManagementObject dr in searcher.Get())
             {
                 HardDrive hd = new HardDrive();
                 hd.Model = Convert.ToString(dr["Model"]);
