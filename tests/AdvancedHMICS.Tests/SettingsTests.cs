@@ -29,7 +29,7 @@ namespace AdvancedHMICS.Tests
                 station.Form = new MainForm();
                 Station.Click(station.Form, "btnResetCounter_Click");
                 Assert.Equal("0", station.Text("lblResultCounter"));
-                Assert.Equal(new[] { today.Year.ToString(), today.Month.ToString(), today.Day.ToString(), "0" }, File.ReadAllLines(Station.Daily));
+                Assert.Equal(Station.DailyFile(today, 0), File.ReadAllText(Station.Daily));
             }
         }
 
